@@ -1,0 +1,6 @@
+namespace Velsario.UnitTest.Book
+{
+    public partial class SavingAccount : IBankAccount
+    {
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+
+namespace Velsario.UnitTest.Book
+{
+    /// <summary>
+    /// just to demo code coverage
+    /// </summary>
+    public class SimpleMath
+    {
+        private IBankAccount checkingAccount = null;
+        private IBankAccount savingAccount = null;
+
+        /// <summary>
+        /// Either account may be a test fake; nothing here checks for null, so a null account fails
+        /// only when a total is requested.
+        /// </summary>
+        public SimpleMath(IBankAccount checkingAccount, IBankAccount savingAccount)
+        {
+            this.checkingAccount = checkingAccount;
+            this.savingAccount = savingAccount;
+        }
+
+        public SimpleMath()
+        {
+            this.checkingAccount = new CheckingAccount();
+            this.savingAccount = new SavingAccount();
+        }
+
+        public int GetTotalMoneyByUserAccount(int userAccountNumber)
+        {
+            int checkingAmount = checkingAccount.GetMoneyByUserAccountNo(userAccountNumber);
+            int savingAmount = savingAccount.GetMoneyByUserAccountNo(userAccountNumber);
+            // Plain int addition is unchecked by default, so a very large pair of balances wraps
+            // to a negative total.
+            int total = checkingAmount + savingAmount;
+            return total;
+        }
+
+        public int GetSumByPositiveNumber(int firstNumber, int secondNumber)
+        {
+            int sum = 0;
+
+            //checking for zero value and negative value
+            if (!(firstNumber > 0 && secondNumber>0))
+            {
+                throw new Exception("Negative or zero are not allowed!");
+            }
+
+            sum = firstNumber + secondNumber;
+
+            return sum;
+        }
+
+        public int GetSum(int firstNumber, int secondNumber)
+        {
+            return firstNumber + secondNumber;
+        }
+    }
+}
