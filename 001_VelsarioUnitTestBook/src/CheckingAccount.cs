@@ -2,5 +2,12 @@ namespace Velsario.UnitTest.Book
 {
     public partial class CheckingAccount : IBankAccount
     {
+        /// <summary>
+        /// The money that this user account number holds in its checking account, from data/CheckingAccount.csv.
+        /// </summary>
+        public int GetMoneyByUserAccountNo(int accountNumber)
+        {
+            return AccountData.GetMoney("CheckingAccount.csv", accountNumber);
+        }
     }
 }

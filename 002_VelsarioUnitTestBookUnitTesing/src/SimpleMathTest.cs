@@ -45,7 +45,51 @@ namespace Velsario.UnitTest.Book.UnitTesing
 
             var total = math.GetTotalMoneyByUserAccount(userAccountNumber);
 
-            var expected = 5;
+            var expected = 11;
+            Assert.AreEqual(expected, total);
+        }
+
+        [TestMethod]
+        public void Given_AccountNumber_As_Param_When_GetTotalMoneyByUserAccount_Is_Called_On_Real_Accounts_Then_It_Should_Return_Sum_Of_Both_Data_Files()
+        {
+            //arrange
+            var math = new SimpleMath();
+
+            //act
+            var totalInBoth = math.GetTotalMoneyByUserAccount(12345);
+            var totalInNeither = math.GetTotalMoneyByUserAccount(99999);
+
+            //assert
+            Assert.AreEqual(500 + 1200, totalInBoth);
+            Assert.AreEqual(0, totalInNeither);
+        }
+
+        [TestMethod]
+        public void Given_Positive_Vaid_Values_As_Params_When_GetSumByPositiveNumber_Is_Called_Then_It_Should_Return_Sum_Value()
+        {
+            //arrange
+            var math = new SimpleMath();
+
+            //act
+            var actual = math.GetSumByPositiveNumber(5, 6);
+
+            //assert
+            Assert.AreEqual(11, actual);
+        }
+
+        [TestMethod]
+        public void Given_Zero_Or_Negative_Value_As_Param_When_GetSumByPositiveNumber_Is_Called_Then_It_Should_Throw_Exception()
+        {
+            //arrange
+            var math = new SimpleMath();
+
+            //act
+            var zeroException = Assert.ThrowsExactly<Exception>(() => math.GetSumByPositiveNumber(0, 6));
+            var negativeException = Assert.ThrowsExactly<Exception>(() => math.GetSumByPositiveNumber(5, -1));
+
+            //assert
+            Assert.AreEqual("Negative or zero are not allowed!", zeroException.Message);
+            Assert.AreEqual("Negative or zero are not allowed!", negativeException.Message);
         }
     }
 }
