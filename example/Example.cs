@@ -1,4 +1,4 @@
-#:project ../001_VelsarioUnitTestBook/VelsarioUnitTestBook.csproj
+#:project ../Velsario.UnitTest.Book/VelsarioUnitTestBook.csproj
 
 using System;
 
