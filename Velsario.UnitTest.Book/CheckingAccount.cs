@@ -1,6 +1,6 @@
 namespace Velsario.UnitTest.Book
 {
-    public partial class CheckingAccount : IBankAccount
+    public class CheckingAccount : IBankAccount
     {
         /// <summary>
         /// The money that this user account number holds in its checking account, from data/CheckingAccount.csv.

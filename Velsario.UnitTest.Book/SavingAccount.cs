@@ -1,6 +1,6 @@
 namespace Velsario.UnitTest.Book
 {
-    public partial class SavingAccount : IBankAccount
+    public class SavingAccount : IBankAccount
     {
         /// <summary>
         /// The money that this user account number holds in its saving account, from data/SavingAccount.csv.
