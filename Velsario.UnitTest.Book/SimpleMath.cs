@@ -32,23 +32,18 @@ namespace Velsario.UnitTest.Book
             int savingAmount = savingAccount.GetMoneyByUserAccountNo(userAccountNumber);
             // Plain int addition is unchecked by default, so a very large pair of balances wraps
             // to a negative total.
-            int total = checkingAmount + savingAmount;
-            return total;
+            return checkingAmount + savingAmount;
         }
 
         public int GetSumByPositiveNumber(int firstNumber, int secondNumber)
         {
-            int sum = 0;
-
             //checking for zero value and negative value
             if (!(firstNumber > 0 && secondNumber>0))
             {
                 throw new Exception("Negative or zero are not allowed!");
             }
 
-            sum = firstNumber + secondNumber;
-
-            return sum;
+            return firstNumber + secondNumber;
         }
 
         public int GetSum(int firstNumber, int secondNumber)
