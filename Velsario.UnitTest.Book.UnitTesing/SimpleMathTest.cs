@@ -16,10 +16,9 @@ namespace Velsario.UnitTest.Book.UnitTesing
             var val2 = 6;
             // Derived from the inputs, so expected is 5 + 6 = 11.
             var expected = val1 + val2;
-            var actual = 0;
 
             //act
-            actual = math.GetSum(val1, val2);
+            var actual = math.GetSum(val1, val2);
 
             //assert
             Assert.AreEqual(expected, actual);
